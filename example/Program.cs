@@ -8,7 +8,7 @@ Console.WriteLine($"Storage space: {space.ID} {space.Name} ({space.Describe})");
 
 var world = new Range { MinX = -180, MinY = -90, MaxX = 180, MaxY = 90 };
 var globalRange = new DGGlobalRange { GID = "global-1", Alias = "World", TopLevelSize = 36, GRange = world, CoordSystemID = "EPSG:4326" };
-Console.WriteLine($"Global range: {globalRange} GID={globalRange.GID} top={globalRange.TopLevelSize} CS={globalRange.CoordSystemID} [{globalRange.GRange.MinX},{globalRange.GRange.MinY},{globalRange.GRange.MaxX},{globalRange.GRange.MaxY}]");
+Console.WriteLine($"Global range: {globalRange} GID={globalRange.GID} top={globalRange.TopLevelSize} CS={globalRange.CoordSystemID} {Extent(globalRange.GRange)}");
 
 var dem = new DEMModel
 {
@@ -19,7 +19,7 @@ var dem = new DEMModel
 dem.CustomProperties["source"] = "survey 2026";
 dem.DEMModels.Add(new DEMModel { ID = "dem-1-L2", BeginLevel = 2, EndLevel = 2 });
 Console.WriteLine($"DEM model: {dem.ID} {dem.Alias} levels {dem.BeginLevel}-{dem.EndLevel} size {dem.Width}x{dem.Height} cell {dem.CellSize} table {dem.TableName}");
-Console.WriteLine($"  global range {dem.GlobalRangeID}, model range [{dem.ModelRange.MinX},{dem.ModelRange.MinY},{dem.ModelRange.MaxX},{dem.ModelRange.MaxY}], storage {dem.DGStorageSpaceID}");
+Console.WriteLine($"  global range {dem.GlobalRangeID}, model range {Extent(dem.ModelRange)}, storage {dem.DGStorageSpaceID}");
 Console.WriteLine($"  custom property source={dem.CustomProperties["source"]}, cached levels: {dem.DEMModels.Count} ({dem.DEMModels[0].ID})");
 
 var dom = new DOMModel { ID = "dom-1", Alias = "Imagery", TableName = "T_DOM", DGStorageSpaceID = space.ID };
@@ -28,5 +28,7 @@ Console.WriteLine($"DOM model: {dom.ID} {dom.Alias} table {dom.TableName}, cache
 
 var demCell = new DEMCell { Level = 2, Row = 3, Col = 4, ModelID = dem.ID, Range = dem.ModelRange, RowOffset = 0.5f, ColOffset = 0.25f, Data = new byte[] { 1, 2, 3, 4 }, DataWidth = 4, DataHeight = 1 };
 var domCell = new DOMCell { Level = 1, Row = 0, Col = 1, ModelID = dom.ID, Range = world, RowOffset = 0f, ColOffset = 1f, Data = new byte[] { 255, 0, 0 }, DataWidth = 3, DataHeight = 1 };
-Console.WriteLine($"DEM cell: model {demCell.ModelID} level {demCell.Level} row {demCell.Row} col {demCell.Col} range [{demCell.Range.MinX},{demCell.Range.MinY},{demCell.Range.MaxX},{demCell.Range.MaxY}] offsets {demCell.RowOffset}/{demCell.ColOffset} data {BitConverter.ToString(demCell.Data)} {demCell.DataWidth}x{demCell.DataHeight}");
-Console.WriteLine($"DOM cell: model {domCell.ModelID} level {domCell.Level} row {domCell.Row} col {domCell.Col} range [{domCell.Range.MinX},{domCell.Range.MinY},{domCell.Range.MaxX},{domCell.Range.MaxY}] offsets {domCell.RowOffset}/{domCell.ColOffset} data {BitConverter.ToString(domCell.Data)} {domCell.DataWidth}x{domCell.DataHeight}");
+Console.WriteLine($"DEM cell: model {demCell.ModelID} level {demCell.Level} row {demCell.Row} col {demCell.Col} range {Extent(demCell.Range)} offsets {demCell.RowOffset}/{demCell.ColOffset} data {BitConverter.ToString(demCell.Data)} {demCell.DataWidth}x{demCell.DataHeight}");
+Console.WriteLine($"DOM cell: model {domCell.ModelID} level {domCell.Level} row {domCell.Row} col {domCell.Col} range {Extent(domCell.Range)} offsets {domCell.RowOffset}/{domCell.ColOffset} data {BitConverter.ToString(domCell.Data)} {domCell.DataWidth}x{domCell.DataHeight}");
+
+static string Extent(Range range) => $"[{range.MinX},{range.MinY},{range.MaxX},{range.MaxY}]";
